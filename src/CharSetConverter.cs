@@ -16,10 +16,10 @@ namespace OGMD
         const int LCMAP_TRADITIONAL_CHINESE = 0x04000000;
 
         /// <summary>
-        /// CharSet.Auto binds to the Unicode LCMapStringW on NT-based Windows, so .NET strings are
-        /// passed without code page conversion.
+        /// CharSet.Unicode binds to the Unicode LCMapStringW, on Windows and under Mono alike, so
+        /// .NET strings are passed without code page conversion.
         /// </summary>
-        [DllImport("kernel32", EntryPoint = "LCMapString", CharSet = CharSet.Auto, SetLastError = true)]
+        [DllImport("kernel32", EntryPoint = "LCMapString", CharSet = CharSet.Unicode, SetLastError = true)]
         internal static extern int LCMapString(
             int Locale,
             int dwMapFlags,

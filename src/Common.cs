@@ -17,7 +17,7 @@ namespace OGMD
         /// An empty box returns 0 even when minvalue is higher. For example "12a3" with max 100
         /// becomes 123, so the box shows "100" and 100 is returned.
         /// </summary>
-        public static uint CheckTextbox(TextBox tb, uint maxvalue, uint minvalue)
+        public static uint CheckTextbox(TextBox tb, uint maxvalue, uint minvalue = 0)
         {
    
             if (!string.IsNullOrEmpty(tb.Text))

@@ -461,17 +461,19 @@ namespace OGMD
                     // Restoring replaces the working file outright. Its previous contents are not
                     // backed up first.
                     File.Copy(fullBakPath, UnitPath, true);
+                    PolitData = File.ReadAllBytes(UnitPath);
                     MessageBox.Show(CharSetConverter.ToSimplified("檔案還原成功"));
+                    // The restored file is read first; clearing the selection then makes pilot 0
+                    // reload from it even when it was already selected, as in btnWrite_Click.
+                    listBox1.SelectedIndex = -1;
                     listBox1.SelectedIndex = 0;
                 }
                 else
                 {
                     MessageBox.Show(CharSetConverter.ToSimplified("沒有檔案備份"));
+                    // With no backup the current file is re-read as it stands.
+                    PolitData = File.ReadAllBytes(UnitPath);
                 }
-
-                // This runs even when no backup exists. In that case it re-reads the current file
-                // and drops any edits that were not yet written.
-                PolitData = File.ReadAllBytes(UnitPath);
             }
         }
 
@@ -549,6 +551,19 @@ namespace OGMD
                 PolitData = File.ReadAllBytes(UnitPath);
                 MessageBox.Show(CharSetConverter.ToSimplified("修改完成"));
             }
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            for (int i = 0; i < listBox3.Items.Count; i++)
+            {
+                listBox3.SetSelected(i, true);
+            }
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            listBox3.ClearSelected();
         }
 
         private void button4_Click(object sender, EventArgs e)

@@ -2,10 +2,19 @@ using System;
 using System.Windows.Forms;
 using System.IO;
 using System.Text;
-using OpenStructure;
 
 namespace OGMD {
     public partial class frmPolit : Form {
+        public string FileDir { get; set; }
+        public string UnitDataFileName { get; set; }
+        private string UnitPath;
+        private byte[] PolitData;
+        private string[] PolitNames;
+
+        public frmPolit() {
+            InitializeComponent();
+        }
+
         private void frmPolit_Load(object sender, EventArgs e) {
             toolStripStatusLabel1.Text = UnitPath;
             UnitPath = Path.Combine(FileDir, UnitDataFileName);
