@@ -76,7 +76,7 @@ namespace OGMD.Tests
             return data.ToArray();
         }
 
-        /// <summary>Record index's address of one field in the file.</summary>
+        /// <summary>Where one field of one record lies in the file (records start at 24).</summary>
         public static int Address(int record, int field)
         {
             return 24 + record * Polit.PolitOffSet + Place(field);
