@@ -152,7 +152,7 @@ namespace OGMD.Tests
             Type("txt格鬥", "1");
             Press("btnWrite");
 
-            Assert.Empty(Press("btnRecover", DialogResult.No).Skip(1));
+            Assert.Single(Press("btnRecover", DialogResult.No));
             Assert.Equal(1, Bytes()[Address(0, 10)]);
 
             Assert.Equal("档案还原成功", Press("btnRecover", DialogResult.Yes)[1]);
