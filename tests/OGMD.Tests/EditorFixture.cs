@@ -82,14 +82,13 @@ namespace OGMD.Tests
             return 24 + record * Polit.PolitOffSet + Place(field);
         }
 
-        public frmPolit Open()
+        public void Open()
         {
             Form = new frmPolit();
             Form.FileDir = Dir;
             Form.UnitDataFileName = "pilot.bin";
             Form.Show();
             Application.DoEvents();
-            return Form;
         }
 
         public T Get<T>(string name) where T : Control
