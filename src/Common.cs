@@ -14,8 +14,8 @@ namespace OGMD
 
         /// <summary>
         /// Strips non-digits, clamps to [minvalue, maxvalue] and writes the result back to the box.
-        /// An empty box returns 0 even when minvalue is higher. For example "12a3" with max 100
-        /// becomes 123, so the box shows "100" and 100 is returned.
+        /// An empty box, or one the strip empties, returns 0 even when minvalue is higher. For
+        /// example "12a3" with max 100 becomes 123, so the box shows "100" and 100 is returned.
         /// </summary>
         public static uint CheckTextbox(TextBox tb, uint maxvalue, uint minvalue = 0)
         {
@@ -29,9 +29,9 @@ namespace OGMD
                 {
                     tb.Text = System.Text.RegularExpressions.Regex.Replace(tb.Text, @"[^\d]", "");
                 }
+                if (tb.Text.Length == 0) { return 0; }
 
-                // Throws FormatException when no digit is left and OverflowException above
-                // uint.MaxValue. The caller has to handle both.
+                // Throws OverflowException above uint.MaxValue. The caller has to handle it.
                 uint gNew = System.Convert.ToUInt32(tb.Text);
                 if (gNew > maxvalue)
                 {

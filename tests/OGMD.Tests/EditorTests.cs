@@ -127,6 +127,8 @@ namespace OGMD.Tests
             Assert.Equal("12", Get<TextBox>("txtSP").Text);
             Type("txtSP", "300");
             Assert.Equal("255", Get<TextBox>("txtSP").Text);
+            Type("txtSP", "a");
+            Assert.Equal("", Get<TextBox>("txtSP").Text);
             Type("txt名指針", "0g0x1Z");
             Assert.Equal("001", Get<TextBox>("txt名指針").Text);
         }

@@ -49,6 +49,10 @@ namespace OGMD.Tests
             box.Text = "";
             Assert.Equal(0u, Common.CheckTextbox(box, 100, 5));
             Assert.Equal("", box.Text);
+
+            box.Text = "a";
+            Assert.Equal(0u, Common.CheckTextbox(box, 100, 5));
+            Assert.Equal("", box.Text);
         }
 
         [Fact]
