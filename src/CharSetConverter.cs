@@ -135,7 +135,7 @@ namespace OGMD
         private static void MenuStripItemConvert(ToolStripMenuItem toolStripMenuItem)
         {
             //items convert
-            foreach (ToolStripMenuItem it in toolStripMenuItem.DropDownItems)
+            foreach (ToolStripItem it in toolStripMenuItem.DropDownItems)
             {
                 it.Text = ToSimplified(it.Text);
             }

@@ -122,7 +122,7 @@ namespace OGMD
             {
                 textBox.Text = "0";
             }
-            if (z > 30000)
+            if (z > 65000)
             {
                 textBox.Text = "65000";
             }

@@ -95,7 +95,7 @@ namespace OGMD
         {
             string[] rtn = new string[機師名稱數量];
             int index = 機師名稱開始;
-            for (int i = 0; i < 機師名稱數量 - 1; i++)
+            for (int i = 0; i < 機師名稱數量; i++)
             {
                 string name = "";
                 // 前に2Byte（文字バイト長（3倍がBIT数）↓解析に必要な3Byte分）＋文字列
@@ -137,7 +137,7 @@ namespace OGMD
                 }
                 else if (name.Contains("ＸＯ最终boss"))
                 {
-                    sourcename = GetSourceData(source, index, l * 3 - 3, i);
+                    sourcename = GetSourceData(source, index, l * 3 - 8, i);
                     name = ConvertByte.ByteToUTF8(sourcename);
                     index = index + l * 3 - 8;
                 }
@@ -151,15 +151,21 @@ namespace OGMD
                 {
                     // α and · are two UTF-8 bytes each, one less than assumed, so one of each
                     // trims 2 bytes. For example, l=5 advances 13.
+                    sourcename = GetSourceData(source, index, l * 3 - 2, i);
+                    name = ConvertByte.ByteToUTF8(sourcename);
                     index = index + l * 3 - 2;
                 }
                 else if (name.Contains("α") || name.Contains("·"))
                 {
+                    sourcename = GetSourceData(source, index, l * 3 - 1, i);
+                    name = ConvertByte.ByteToUTF8(sourcename);
                     index = index + l * 3 - 1;
                 }
                 else if (name.Contains("?") || name.Contains("-") || name.Contains("トーヤ のサブパイロット"))
                 {
                     // ? and - are single-byte in UTF-8, two less than assumed.
+                    sourcename = GetSourceData(source, index, l * 3 - 2, i);
+                    name = ConvertByte.ByteToUTF8(sourcename);
                     index = index + l * 3 - 2;
                 }
                 else

@@ -165,7 +165,7 @@ namespace OGMD
         {
             string[] rtn = new string[機體名稱數量];
             int index = 機體名稱開始;
-            for (int i = 0; i < 機體名稱數量-1; i++)
+            for (int i = 0; i < 機體名稱數量; i++)
             {
                 string name = "";
                 // 前に2Byte（文字バイト長（3倍がBIT数）↓解析に必要な3Byte分）＋文字列
@@ -182,14 +182,20 @@ namespace OGMD
                 // which keeps the next header aligned.
                 if (name.Contains("α") && name.Contains("·"))
                 {
+                    sourcename = GetSourceData(source, index, l * 3 - 2, i);
+                    name = ConvertByte.ByteToUTF8(sourcename);
                     index = index + l * 3 - 2;
                 }
                 else if (name.Contains("α") || name.Contains("·"))
                 {
+                    sourcename = GetSourceData(source, index, l * 3 - 1, i);
+                    name = ConvertByte.ByteToUTF8(sourcename);
                     index = index + l * 3 - 1;
                 }
                 else if (name.Contains("?") || name.Contains("-"))
                 {
+                    sourcename = GetSourceData(source, index, l * 3 - 2, i);
+                    name = ConvertByte.ByteToUTF8(sourcename);
                     index = index + l * 3 - 2;
                 }
                 else
