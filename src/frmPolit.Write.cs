@@ -7,12 +7,12 @@ namespace OGMD
     public partial class frmPolit : Form
     {
         /// <summary>
-        /// unitIndex receives the byte address of the pilot's record (FirstAddress + list index *
-        /// PolitOffSet), not a list position, and every field below is placed relative to it. The
+        /// politAddress is the byte address of the pilot's record (FirstAddress + list index *
+        /// PolitOffSet), and every field below is placed relative to it. The
         /// file is written only after this method returns, so a box that fails to convert throws
         /// here and the file on disk stays as it was.
         /// </summary>
-        private void WritePolitData(int unitIndex)
+        private void WritePolitData(int politAddress)
         {
             byte[] iValue;
             int iIndex = 0;
@@ -21,12 +21,12 @@ namespace OGMD
             iLenght = Polit.PolitData[iIndex].Lenght;
             // For the hex fields, the byte count comes from the text, not from iLenght.
             iValue = ConvertByte.HexToBytes(txt姓指針.Text);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 4;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.HexToBytes(txt名指針.Text);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 7;//性格
             iLenght = Polit.PolitData[iIndex].Lenght;
@@ -34,92 +34,92 @@ namespace OGMD
             // file expects. With nothing selected, SelectedIndex is -1 and the unchecked byte cast
             // stores 255.
             iValue = new byte[] { (byte)cbo性格.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 8;//成長率
             iLenght = Polit.PolitData[iIndex].Lenght;
             // Empty or non-numeric text makes Convert.ToInt32 throw, which ends the save before
             // the file is written.
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt成長率.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 9;//SP
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txtSP.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 10;//格鬥
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt格鬥.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
 
             iIndex = 11;//射擊
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt射擊.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 12;//回避
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt回避.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 13;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt命中.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 14;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt防禦.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 15;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt技量.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 89;//人物頭像
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.HexToBytes(txt人物頭像.Text);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 93;//圖鑒編號
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.HexToBytes(txt圖鑒編號.Text);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 17;//插槽
             iLenght = Polit.PolitData[iIndex].Lenght;
             // The three slots are written as three consecutive bytes, one per combo and in slot
             // order.
             iValue = new byte[3] { (byte)cbo技能插槽1.SelectedIndex, (byte)cbo技能插槽2.SelectedIndex, (byte)cbo技能插槽3.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 90;//BGM
             iLenght = Polit.PolitData[iIndex].Lenght;
             // BGM takes the list index as its number, written at the field's length.
             iValue = ConvertByte.DecToByte(cboBGM.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 92;//BGM優先度
             iLenght = Polit.PolitData[iIndex].Lenght;
             // The stored value is the list index times 1000, in a fixed two bytes rather than
             // iLenght. For example, index 3 is stored as 3000.
             iValue = ConvertByte.DecToByte(cboBGM優先度.SelectedIndex * 1000, 2);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             //ACE
             iIndex = 22;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cboACE.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 18;//地型
             iLenght = Polit.PolitData[iIndex].Lenght;
             // Terrain bytes are written in the order 空, 陸, 海, 宇, one byte each.
             iValue = new byte[4] { (byte)cbo地形適應空.SelectedIndex, (byte)cbo地形適應陸.SelectedIndex, (byte)cbo地形適應海.SelectedIndex, (byte)cbo地形適應宇.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             #region 精神
             // Spirit commands repeat every 5 fields: the command sits at 24, 29, 34, 39, 44, 49,
@@ -128,94 +128,94 @@ namespace OGMD
             iIndex = 24;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo精神1.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 29;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo精神2.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 34;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo精神3.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 39;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo精神4.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 44;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo精神5.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 49;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo精神6.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 27;
             iLenght = Polit.PolitData[iIndex].Lenght;
             // Levels are written at the field's own length (iLenght), unlike the command bytes
             // above, which are always one byte.
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神1LV.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 32;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神2LV.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 37;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神3LV.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 42;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神4LV.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 47;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神5LV.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 52;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神6LV.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 26;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神1消耗.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 31;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神2消耗.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 36;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神3消耗.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 41;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神4消耗.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 46;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神5消耗.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 51;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt精神6消耗.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             #endregion
 
             #region 機師技能
@@ -224,27 +224,27 @@ namespace OGMD
             iIndex = 54;//技能1
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo機師技能1.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 56;//技能2
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo機師技能2.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 58;//技能3
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo機師技能3.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 60;//技能4
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo機師技能4.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 62;//技能5
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo機師技能5.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 64;//技能6
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[1] { (byte)cbo機師技能6.SelectedIndex };
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             iIndex = 55;//LV
             iLenght = Polit.PolitData[iIndex].Lenght;
@@ -255,7 +255,7 @@ namespace OGMD
                                     Convert.ToByte(txt機師技能1LV5.Text), Convert.ToByte(txt機師技能1LV6.Text),
                                     Convert.ToByte(txt機師技能1LV7.Text), Convert.ToByte(txt機師技能1LV8.Text),
                                     Convert.ToByte(txt機師技能1LV9.Text)};
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 57;//LV
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[9] { Convert.ToByte(txt機師技能2LV1.Text), Convert.ToByte(txt機師技能2LV2.Text),
@@ -263,7 +263,7 @@ namespace OGMD
                                     Convert.ToByte(txt機師技能2LV5.Text), Convert.ToByte(txt機師技能2LV6.Text),
                                     Convert.ToByte(txt機師技能2LV7.Text), Convert.ToByte(txt機師技能2LV8.Text),
                                     Convert.ToByte(txt機師技能2LV9.Text)};
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 59;//LV
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[9] { Convert.ToByte(txt機師技能3LV1.Text), Convert.ToByte(txt機師技能3LV2.Text),
@@ -271,7 +271,7 @@ namespace OGMD
                                     Convert.ToByte(txt機師技能3LV5.Text), Convert.ToByte(txt機師技能3LV6.Text),
                                     Convert.ToByte(txt機師技能3LV7.Text), Convert.ToByte(txt機師技能3LV8.Text),
                                     Convert.ToByte(txt機師技能3LV9.Text)};
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 61;//LV
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[9] { Convert.ToByte(txt機師技能4LV1.Text), Convert.ToByte(txt機師技能4LV2.Text),
@@ -279,7 +279,7 @@ namespace OGMD
                                     Convert.ToByte(txt機師技能4LV5.Text), Convert.ToByte(txt機師技能4LV6.Text),
                                     Convert.ToByte(txt機師技能4LV7.Text), Convert.ToByte(txt機師技能4LV8.Text),
                                     Convert.ToByte(txt機師技能4LV9.Text)};
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 63;//LV
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[9] { Convert.ToByte(txt機師技能5LV1.Text), Convert.ToByte(txt機師技能5LV2.Text),
@@ -287,7 +287,7 @@ namespace OGMD
                                     Convert.ToByte(txt機師技能5LV5.Text), Convert.ToByte(txt機師技能5LV6.Text),
                                     Convert.ToByte(txt機師技能5LV7.Text), Convert.ToByte(txt機師技能5LV8.Text),
                                     Convert.ToByte(txt機師技能5LV9.Text)};
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 65;//LV
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = new byte[9] { Convert.ToByte(txt機師技能6LV1.Text), Convert.ToByte(txt機師技能6LV2.Text),
@@ -295,7 +295,7 @@ namespace OGMD
                                     Convert.ToByte(txt機師技能6LV5.Text), Convert.ToByte(txt機師技能6LV6.Text),
                                     Convert.ToByte(txt機師技能6LV7.Text), Convert.ToByte(txt機師技能6LV8.Text),
                                     Convert.ToByte(txt機師技能6LV9.Text)};
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             #endregion
 
             //信賴
@@ -306,77 +306,77 @@ namespace OGMD
             // 83-86).
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正1種類.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 74;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正2種類.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 81;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正3種類.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             //LV
             iIndex = 68;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt信賴補正1LV.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 75;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt信賴補正2LV.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 82;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(Convert.ToInt32(txt信賴補正3LV.Text), iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             //角色
             iIndex = 69;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正1機師1.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 70;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正1機師2.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 71;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正1機師3.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 72;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正1機師4.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 76;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正2機師1.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 77;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正2機師2.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 78;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正2機師3.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 79;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正2機師4.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 83;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正3機師1.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 84;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正3機師2.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 85;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正3機師3.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             iIndex = 86;
             iLenght = Polit.PolitData[iIndex].Lenght;
             iValue = ConvertByte.DecToByte(cbo信賴補正3機師4.SelectedIndex, iLenght);
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
 
             #region 相性
@@ -397,7 +397,7 @@ namespace OGMD
                     iValue[i] = 0;
                 }
             }
-            Polit.WriteData(PolitData, iValue, unitIndex, iIndex);
+            Polit.WriteData(PolitData, iValue, politAddress, iIndex);
             #endregion
         }
         private void CheckTextValue_TextChange(object sender, EventArgs e)
@@ -438,10 +438,10 @@ namespace OGMD
             int iIndex = listBox1.SelectedIndex;
             // Records are PolitOffSet bytes apart, starting at FirstAddress. For example, list
             // index 2 is at FirstAddress + 2 * PolitOffSet, shown as at least four hex digits.
-            int PolitNameAddress = Polit.FirstAddress + iIndex * Polit.PolitOffSet;
-            txtPolitFirst.Text = PolitNameAddress.ToString("X4");
+            int PolitAddress = Polit.FirstAddress + iIndex * Polit.PolitOffSet;
+            txtPolitFirst.Text = PolitAddress.ToString("X4");
 
-            GetPolitData(PolitNameAddress);
+            GetPolitData(PolitAddress);
 
 
 
@@ -502,8 +502,8 @@ namespace OGMD
 
 
             int Index = listBox1.SelectedIndex;
-            int UnitNameAddress = Polit.FirstAddress + Index * Polit.PolitOffSet;
-            WritePolitData(UnitNameAddress);
+            int PolitAddress = Polit.FirstAddress + Index * Polit.PolitOffSet;
+            WritePolitData(PolitAddress);
 
             File.WriteAllBytes(UnitPath, PolitData);
             // Re-reading makes the buffer match exactly what is on disk.
@@ -528,22 +528,22 @@ namespace OGMD
                 // per pilot record.
                 for (int i = 0; i < listBox1.Items.Count; i++)
                 {
-                    int UnitNameAddress;
+                    int LVAddress;
 
                     // Only the first byte of each spirit level field (27, 32, 37, 42, 47, 52) is
                     // set to 1. Costs and commands are left as they are.
-                    UnitNameAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[27].FirstAddress;
-                    PolitData[UnitNameAddress] = 1;
-                    UnitNameAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[32].FirstAddress;
-                    PolitData[UnitNameAddress] = 1;
-                    UnitNameAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[37].FirstAddress;
-                    PolitData[UnitNameAddress] = 1;
-                    UnitNameAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[42].FirstAddress;
-                    PolitData[UnitNameAddress] = 1;
-                    UnitNameAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[47].FirstAddress;
-                    PolitData[UnitNameAddress] = 1;
-                    UnitNameAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[52].FirstAddress;
-                    PolitData[UnitNameAddress] = 1;
+                    LVAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[27].FirstAddress;
+                    PolitData[LVAddress] = 1;
+                    LVAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[32].FirstAddress;
+                    PolitData[LVAddress] = 1;
+                    LVAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[37].FirstAddress;
+                    PolitData[LVAddress] = 1;
+                    LVAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[42].FirstAddress;
+                    PolitData[LVAddress] = 1;
+                    LVAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[47].FirstAddress;
+                    PolitData[LVAddress] = 1;
+                    LVAddress = Polit.FirstAddress + i * Polit.PolitOffSet + Polit.PolitData[52].FirstAddress;
+                    PolitData[LVAddress] = 1;
                 }
                 // The file is written straight away and no backup is taken first, so the change
                 // can only be undone by restoring an earlier backup.

@@ -313,7 +313,7 @@ namespace OGMD {
                 }
             }
             // BGM列表
-            string strPolitRule = "00:ダミー\r\n" +
+            string strBGM = "00:ダミー\r\n" +
                                   "01:ＧＥＮＥＲＡＴＩＯＮＳ\r\n" +
                                   "02:君の笑顔が、そこに\r\n" +
                                   "03:終わらない冬\r\n" +
@@ -570,9 +570,9 @@ namespace OGMD {
                                   "FE:引き返せぬ道\r\n" +
                                   "FF:舞うは鈍色の翼";
             cboBGM.Items.Clear();
-            string[] strPolitRules = strPolitRule.Split(new string[] { "\r\n" }, StringSplitOptions.None);
-            for (int i = 0; i < strPolitRules.Length; i++) {
-                this.cboBGM.Items.Add(strPolitRules[i]);
+            string[] strBGMs = strBGM.Split(new string[] { "\r\n" }, StringSplitOptions.None);
+            for (int i = 0; i < strBGMs.Length; i++) {
+                this.cboBGM.Items.Add(strBGMs[i]);
             }
             // ACE法則列表
             string strACERule = "0000 :\r\n" +
