@@ -37,13 +37,11 @@ namespace OGMD
 
         public static string ToSimplified(string pSource)
         {
-            string str;
             // The destination is sized to the source length, so the result has exactly as many
             // characters as pSource.
-            str = new string(' ', pSource.Length);
+            string str = new string(' ', pSource.Length);
 
-            int i;
-            i = LCMapString(LOCALE_SYSTEM_DEFAULT, LCMAP_SIMPLIFIED_CHINESE,
+            LCMapString(LOCALE_SYSTEM_DEFAULT, LCMAP_SIMPLIFIED_CHINESE,
                             pSource, pSource.Length, str, pSource.Length);
             return str;
         }
@@ -55,11 +53,9 @@ namespace OGMD
         /// <returns>String</returns>
         public static string ToTraditional(string pSource)
         {
-            string str;
-            str = new string(' ', pSource.Length);
+            string str = new string(' ', pSource.Length);
 
-            int i;
-            i = LCMapString(LOCALE_SYSTEM_DEFAULT, LCMAP_TRADITIONAL_CHINESE,
+            LCMapString(LOCALE_SYSTEM_DEFAULT, LCMAP_TRADITIONAL_CHINESE,
                             pSource, pSource.Length, str, pSource.Length);
             return str;
         }

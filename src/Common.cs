@@ -22,12 +22,9 @@ namespace OGMD
    
             if (!string.IsNullOrEmpty(tb.Text))
             {
-                string TB = (tb.Text).ToString();
-                string pattern = @"^\d+$";
-
-                if (!Regex.IsMatch(TB, pattern))
+                if (!Regex.IsMatch(tb.Text, @"^\d+$"))
                 {
-                    tb.Text = System.Text.RegularExpressions.Regex.Replace(tb.Text, @"[^\d]", "");
+                    tb.Text = Regex.Replace(tb.Text, @"[^\d]", "");
                 }
                 if (tb.Text.Length == 0) { return 0; }
 
@@ -61,12 +58,9 @@ namespace OGMD
         {
             if (!string.IsNullOrEmpty(tb.Text))
             {
-                string TB = (tb.Text).ToString();
-                string pattern = @"^[A-Fa-f0-9]+$";
-
-                if (!Regex.IsMatch(TB, pattern))
+                if (!Regex.IsMatch(tb.Text, @"^[A-Fa-f0-9]+$"))
                 {
-                    tb.Text = System.Text.RegularExpressions.Regex.Replace(tb.Text, "[^A-Fa-f0-9]", "");
+                    tb.Text = Regex.Replace(tb.Text, "[^A-Fa-f0-9]", "");
                 }
             }
 

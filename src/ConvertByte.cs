@@ -7,9 +7,7 @@ namespace OGMD
     {
         public static string ByteToHex(byte by)
         {
-            string reData = "";
-            reData = by.ToString("X2");
-            return reData;
+            return by.ToString("X2");
         }
 
         public static string ByteToHex(byte[] by)
@@ -50,35 +48,25 @@ namespace OGMD
 
         public static string OneByteToDec(byte by)
         {
-            string reData = "";
-
-            reData = by.ToString();
-
-            return reData;
+            return by.ToString();
         }
 
         public static string OneByteToDec(byte[] by)
         {
-            string reData = "";
-            reData = by[0].ToString();
-            return reData;
+            return by[0].ToString();
         }
 
         public static string TwoByteToDec(byte[] bys)
         {
-            string reData = "";
             // Joining the hex digits reads big-endian, so {0x01, 0x2C} becomes "012C", which is
             // 300.
-            reData = (Convert.ToInt32(bys[0].ToString("X2") + bys[1].ToString("X2"), 16)).ToString();
-            return reData;
+            return Convert.ToInt32(bys[0].ToString("X2") + bys[1].ToString("X2"), 16).ToString();
         }
 
         public static string FourByteToDec(byte[] bys)
         {
-            string reData = "";
             // The result is a signed Int32, so {0xFF, 0xFF, 0xFF, 0xFF} gives -1.
-            reData = (Convert.ToInt32(bys[0].ToString("X2") + bys[1].ToString("X2") + bys[2].ToString("X2") + bys[3].ToString("X2"), 16)).ToString();
-            return reData;
+            return Convert.ToInt32(bys[0].ToString("X2") + bys[1].ToString("X2") + bys[2].ToString("X2") + bys[3].ToString("X2"), 16).ToString();
         }
 
         /// <summary>
@@ -170,19 +158,13 @@ namespace OGMD
 
         public static string ByteToUTF8(byte[] bys)
         {
-            string reData = "";
             // Encoding.UTF8 replaces invalid byte sequences with U+FFFD instead of throwing.
-            reData = System.Text.Encoding.UTF8.GetString(bys);
-            return reData;
+            return Encoding.UTF8.GetString(bys);
         }
 
         public static byte[] UTF8ToByte(string strUTF8)
         {
-            byte[] reData;
-
-            reData = System.Text.Encoding.UTF8.GetBytes(strUTF8);
-
-            return reData;
+            return Encoding.UTF8.GetBytes(strUTF8);
         }
     }
 

@@ -47,13 +47,13 @@ namespace OGMD
             FirstAddress = (Common.IndexOf(source, new byte[] { 0x44, 0x41, 0x54, 0x41 }) + 12);
             // The data start is 12 bytes past the first four-byte marker, and the record count is
             // the 4-byte value ending at that start.
-            機師總數 = (int)Convert.ToInt32(ConvertByte.ByteToDec(GetSourceData(source, FirstAddress - 4, 4)));
+            機師總數 = Convert.ToInt32(ConvertByte.ByteToDec(GetSourceData(source, FirstAddress - 4, 4)));
 
             // 機師名称
             var start = Common.IndexOf(source, new byte[] { 0x53, 0x54, 0x52, 0x49 });
             // The name count sits 8 bytes after the second marker, and the names begin 11 bytes
             // after it.
-            機師名稱數量 = (int)Convert.ToInt32(ConvertByte.ByteToDec(GetSourceData(source, start + 8, 4)));
+            機師名稱數量 = Convert.ToInt32(ConvertByte.ByteToDec(GetSourceData(source, start + 8, 4)));
             機師名稱開始 = start + 11;
         }
 
@@ -103,7 +103,7 @@ namespace OGMD
                 // Each entry carries the character count l in two bytes at offset 3, and its text
                 // starts at offset 7. The text size is taken as l*3, three UTF-8 bytes per
                 // character.
-                int l = (int)Convert.ToInt32(ConvertByte.TwoByteToDec(lenght));
+                int l = Convert.ToInt32(ConvertByte.TwoByteToDec(lenght));
                 // 文字列開始位置へ移動
                 index += 7;
                 var sourcename = GetSourceData(source, index, l * 3, i);

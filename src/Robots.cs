@@ -71,15 +71,13 @@ namespace OGMD
             }
             // The data start is 12 bytes past the first four-byte marker.
             FirstAddress = (Common.IndexOf(source, new byte[] { 0x44, 0x41, 0x54, 0x41 }) + 12);
-            var RobotOffSetbyte = GetSourceData(source, FirstAddress - 8, 4);
-            var robotOffSet = (int)Convert.ToInt32(ConvertByte.ByteToDec(RobotOffSetbyte));
             // The record count is the 4-byte value just before the data start.
-            機體總數 = (int)Convert.ToInt32(ConvertByte.ByteToDec(GetSourceData(source, FirstAddress - 4, 4)));
+            機體總數 = Convert.ToInt32(ConvertByte.ByteToDec(GetSourceData(source, FirstAddress - 4, 4)));
 
             var start = Common.IndexOf(source, new byte[] { 0x53, 0x54, 0x52, 0x49 });
             // The name count is 8 bytes past the second marker, and the names start 11 bytes past
             // it.
-            機體名稱數量 = (int)Convert.ToInt32(ConvertByte.ByteToDec(GetSourceData(source, start + 8, 4)));
+            機體名稱數量 = Convert.ToInt32(ConvertByte.ByteToDec(GetSourceData(source, start + 8, 4)));
             機體名稱開始 = start + 11;
         }
 
@@ -172,7 +170,7 @@ namespace OGMD
                 var lenght = GetSourceData(source, index + 3, 2,i);
                 // The character count comes from the two header bytes at offset 3. The text starts
                 // at offset 7 and is assumed to take three bytes per character.
-                int l = (int)Convert.ToInt32(ConvertByte.TwoByteToDec(lenght));
+                int l = Convert.ToInt32(ConvertByte.TwoByteToDec(lenght));
                 // 文字列開始位置へ移動
                 index += 7;
                 var sourcename = GetSourceData(source, index, l * 3,i);

@@ -104,9 +104,9 @@ namespace OGMD
 
             iIndex = 92;//BGM優先度
             iLenght = Polit.PolitData[iIndex].Lenght;
-            // The stored value is the list index times 1000, in a fixed two bytes rather than
-            // iLenght. For example, index 3 is stored as 3000.
-            iValue = ConvertByte.DecToByte(cboBGM優先度.SelectedIndex * 1000, 2);
+            // The stored value is the list index times 1000. For example, index 3 is stored as
+            // 3000.
+            iValue = ConvertByte.DecToByte(cboBGM優先度.SelectedIndex * 1000, iLenght);
             Polit.WriteData(PolitData, iValue, politAddress, iIndex);
 
             //ACE
