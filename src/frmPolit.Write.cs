@@ -8,9 +8,9 @@ namespace OGMD
     {
         /// <summary>
         /// politAddress is the byte address of the pilot's record (FirstAddress + list index *
-        /// PolitOffSet), and every field below is placed relative to it. The
-        /// file is written only after this method returns, so a box that fails to convert throws
-        /// here and the file on disk stays as it was.
+        /// PolitOffSet), and every field below is placed relative to it. The file is written only
+        /// after this method returns, so a box that fails to convert throws here and the file on
+        /// disk stays as it was.
         /// </summary>
         private void WritePolitData(int politAddress)
         {
